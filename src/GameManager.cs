@@ -645,11 +645,11 @@ public class GameManager : MonoBehaviour {
 
 	/// <summary>
 	/// The time scale is reset first because a restart may come from the paused menu. The scene
-	/// "main" is reloaded only for levels 1–30; for other levels this call only unfreezes time.
+	/// "main" is reloaded for levels 1–100.
 	/// </summary>
 	public void restartBt(){
 		Time.timeScale=1;
-		if (PlayerPrefs.GetInt ("level") > 0 && PlayerPrefs.GetInt ("level") < 31) {
+		if (PlayerPrefs.GetInt ("level") > 0 && PlayerPrefs.GetInt ("level") < 101) {
 			Application.LoadLevel ("main");
 		}
 	
@@ -1017,8 +1017,7 @@ public class GameManager : MonoBehaviour {
 		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (10.59f, 1.333386f, 48.1f), Quaternion.Euler (0, 309.4f, 0)) as GameObject;
 		parkarea.transform.position=new Vector3(31.05f,1.35f,37.77f);
 		parkarea.transform.rotation=Quaternion.Euler(0,205.3f,0);
-		// This object's yaw here (300.4) differs from the car's spawn yaw (309.4).
-		transform.rotation=Quaternion.Euler(0,300.4f,0);
+		transform.rotation=Quaternion.Euler(0,309.4f,0);
 
 	}
 	public void level28()
