@@ -609,13 +609,14 @@ public class GameManager : MonoBehaviour {
 
 	void Update(){
 		
-		// Escape closes the pause menu and resumes time if the menu is open. Otherwise it leaves
-		// straight to level selection.
+		// Escape closes the pause menu and resumes time and sound if the menu is open. Otherwise it
+		// leaves straight to level selection.
 		if (Input.GetKeyDown (KeyCode.Escape)) {
 
 			if (pauseCanvas.enabled) {
 				pauseCanvas.enabled = false;
 				Time.timeScale=1;
+				AudioListener.volume=PlayerPrefs.GetFloat("soundslider");
 			} else {
 
 				Application.LoadLevel ("ChooseLevel");
@@ -644,11 +645,12 @@ public class GameManager : MonoBehaviour {
 
 
 	/// <summary>
-	/// The time scale is reset first because a restart may come from the paused menu. The scene
-	/// "main" is reloaded for levels 1–100.
+	/// The time scale and volume are reset first because a restart may come from the paused menu.
+	/// The scene "main" is reloaded for levels 1–100.
 	/// </summary>
 	public void restartBt(){
 		Time.timeScale=1;
+		AudioListener.volume=PlayerPrefs.GetFloat("soundslider");
 		if (PlayerPrefs.GetInt ("level") > 0 && PlayerPrefs.GetInt ("level") < 101) {
 			Application.LoadLevel ("main");
 		}
@@ -674,8 +676,8 @@ public class GameManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// A timeScale of 0 freezes physics and scaled timers. Global volume is muted until playBt
-	/// restores it.
+	/// A timeScale of 0 freezes physics and scaled timers. Global volume is muted until playBt,
+	/// Escape, restartBt or homeBt restores it.
 	/// </summary>
 	public void pauseBt(){
 
@@ -768,10 +770,12 @@ public class GameManager : MonoBehaviour {
 
 	}
 	/// <summary>
-	/// Time is unfrozen before loading, because timeScale persists across scene loads.
+	/// Time is unfrozen and volume restored before loading, because both persist across scene
+	/// loads.
 	/// </summary>
 	public void homeBt(){
 		Time.timeScale = 1;
+		AudioListener.volume=PlayerPrefs.GetFloat("soundslider");
 		Application.LoadLevel ("Splash");
 	}
 

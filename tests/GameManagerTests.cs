@@ -109,11 +109,12 @@ public class GameManagerTests {
 
 	[Fact]
 	public void EscapeClosesThePauseMenuElseLeavesForLevelSelection () {
+		PlayerPrefs.SetFloat ("soundslider", 0.4f);
 		GameManager manager = Play (5);
 		MainScene.Do ("pause");
 		MainScene.Do ("escape");
 		Assert.False (manager.pauseCanvas.enabled);
-		Assert.Equal (1, Time.timeScale);
+		Assert.Equal ((1f, 0.4f), (Time.timeScale, AudioListener.volume));
 		Assert.Same (manager, MainScene.manager);
 		MainScene.Do ("escape");
 		Assert.Equal ("ChooseLevel", Application.loadedLevelName);
@@ -159,21 +160,23 @@ public class GameManagerTests {
 
 	[Fact]
 	public void RestartFromThePauseMenuUnfreezesAndReloadsMainOnTheLastLevel () {
+		PlayerPrefs.SetFloat ("soundslider", 0.4f);
 		GameManager manager = Play (100);
 		MainScene.Do ("pause");
 		MainScene.Do ("restart");
 		Assert.NotSame (manager, MainScene.manager);
 		Assert.Equal ("main", Application.loadedLevelName);
-		Assert.Equal (1, Time.timeScale);
+		Assert.Equal ((1f, 0.4f), (Time.timeScale, AudioListener.volume));
 		Assert.False (MainScene.manager.pauseCanvas.enabled);
 	}
 
 	[Fact]
 	public void HomeUnfreezesAndLoadsTheSplashScene () {
+		PlayerPrefs.SetFloat ("soundslider", 0.4f);
 		Play (5);
 		MainScene.Do ("pause");
 		MainScene.Do ("home");
 		Assert.Equal ("Splash", Application.loadedLevelName);
-		Assert.Equal (1, Time.timeScale);
+		Assert.Equal ((1f, 0.4f), (Time.timeScale, AudioListener.volume));
 	}
 }
