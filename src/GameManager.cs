@@ -784,7 +784,7 @@ public class GameManager : MonoBehaviour {
 		// The resource name is "CarLevel" followed by the level number, e.g. level 7 loads
 		// "CarLevel7".
 		string path="CarLevel"+PlayerPrefs.GetInt("level");
-		Object player= Instantiate (Resources.Load (path));
+		Instantiate (Resources.Load (path));
 	
 	}
 
@@ -796,7 +796,7 @@ public class GameManager : MonoBehaviour {
 	public void level1()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (14.0f, 1.34f, 50.36f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (14.0f, 1.34f, 50.36f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(18.53f,1.35f,31.55f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -806,7 +806,7 @@ public class GameManager : MonoBehaviour {
 	public void level2()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (11.8f, 1.34f, 32.2f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (11.8f, 1.34f, 32.2f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(27.76f,1.35f,46.27f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -818,14 +818,14 @@ public class GameManager : MonoBehaviour {
 		// without a compile error. The same applies to every later level.
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (28.8f, 1.34f, 40.75999f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level3car"), new Vector3 (28.8f, 1.34f, 40.75999f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(7.65f,1.35f,55.78f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
 	}
 	public void level4()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (28.99f, 3.1f, 38.5f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (28.99f, 3.1f, 38.5f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(5.11f,1.35f,53.21f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -833,7 +833,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level5()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (4.64f, 2.34f, 60.28f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (4.64f, 2.34f, 60.28f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(16.92f,1.35f,41.25f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -841,7 +841,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level6()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (4.1f, 2.34f, 56.5f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (4.1f, 2.34f, 56.5f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(23.64f,1.35f,42.02f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -849,7 +849,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level7()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (32.42f, 3.14f, 51.32f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (32.42f, 3.14f, 51.32f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(4.62f,1.35f,30.88f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -857,7 +857,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level8()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (31.23f, 1.34f, 30.97692f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (31.23f, 1.34f, 30.97692f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(13.74f,1.35f,38.83f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -867,7 +867,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (29.76f, 1.34f, 29.19f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (29.76f, 1.34f, 29.19f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(22.51f,1.35f,47.25f);
 		parkarea.transform.rotation=Quaternion.Euler(0,202.7f,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -875,7 +875,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level10()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (2.46f, 1.34f, 27.06f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (2.46f, 1.34f, 27.06f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(16.86f,1.35f,54.57f);
 		parkarea.transform.rotation=Quaternion.Euler(0,250,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -883,7 +883,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level11()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (30.15f, 1.34f, 58.3f), Quaternion.Euler (0, 38.33f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (30.15f, 1.34f, 58.3f), Quaternion.Euler (0, 38.33f, 0));
 		parkarea.transform.position=new Vector3(8.29f,1.35f,32.55f);
 		parkarea.transform.rotation=Quaternion.Euler(0,224.61f,0);
 		transform.rotation=Quaternion.Euler(0,38.33f,0);
@@ -891,7 +891,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level12()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (0.6f, 1.34f, 51.56f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (0.6f, 1.34f, 51.56f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(20.08f,1.35f,43.77f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -899,7 +899,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level13()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (0.33f, 1.34f, 51.81f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (0.33f, 1.34f, 51.81f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(24.66f,1.35f,30.61f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -907,7 +907,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level14()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (13.78f, 1.333386f, 28.67f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (13.78f, 1.333386f, 28.67f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(28.89f,1.35f,35.48f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -915,7 +915,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level15()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (33.05f, 1.333386f, 28.97f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (33.05f, 1.333386f, 28.97f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(15.42f,1.35f,47.01f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -923,7 +923,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level16()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (8.84f, 1.333386f, 47.52f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (8.84f, 1.333386f, 47.52f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(27.86f,1.35f,34.23f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -931,7 +931,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level17()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (20.37f, 1.333386f, 53.97f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (20.37f, 1.333386f, 53.97f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(16.9f,1.35f,43.78f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -942,7 +942,7 @@ public class GameManager : MonoBehaviour {
 
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (8.06f, 1.333386f, 45.22f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (8.06f, 1.333386f, 45.22f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(26.2f,1.35f,33.88f);
 		parkarea.transform.rotation=Quaternion.Euler(0,239.5f,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -950,7 +950,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level19()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (21.2f, 1.333386f, 33.5f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (21.2f, 1.333386f, 33.5f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(25.73f,1.35f,54.06f);
 		parkarea.transform.rotation=Quaternion.Euler(0,145f,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -958,7 +958,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level20()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (13.09883f, 1.333386f, 58.78f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (13.09883f, 1.333386f, 58.78f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(32.69f,1.35f,33.14f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -966,7 +966,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level21()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (1.02f, 1.333386f, 58.2f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (1.02f, 1.333386f, 58.2f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(31.22f,1.35f,40.78f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -974,7 +974,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level22()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (13.22f, 1.333386f, 44.36f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (13.22f, 1.333386f, 44.36f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(26.21f,1.35f,39.29f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -982,7 +982,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level23()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (7.35f, 1.333386f, 33.57f), Quaternion.Euler (0, 231, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (7.35f, 1.333386f, 33.57f), Quaternion.Euler (0, 231, 0));
 		parkarea.transform.position=new Vector3(26.39f,1.35f,58.23f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,231,0);
@@ -992,7 +992,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (16.93f, 1.333386f, 28.43f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (16.93f, 1.333386f, 28.43f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(16.92f,1.35f,39.96f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1000,7 +1000,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level25()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (15.25f, 1.333386f, 33.15f), Quaternion.Euler (0, 190, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (15.25f, 1.333386f, 33.15f), Quaternion.Euler (0, 190, 0));
 		parkarea.transform.position=new Vector3(23.33f,1.35f,53.29f);
 		parkarea.transform.rotation=Quaternion.Euler(0,210,0);
 		transform.rotation=Quaternion.Euler(0,190,0);
@@ -1010,7 +1010,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (29.93f, 1.333386f, 58.56f), Quaternion.Euler (0, 199.31f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (29.93f, 1.333386f, 58.56f), Quaternion.Euler (0, 199.31f, 0));
 		parkarea.transform.position=new Vector3(16.9f,1.35f,33.03f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,199.31f,0);
@@ -1018,7 +1018,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level27()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (10.59f, 1.333386f, 48.1f), Quaternion.Euler (0, 309.4f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (10.59f, 1.333386f, 48.1f), Quaternion.Euler (0, 309.4f, 0));
 		parkarea.transform.position=new Vector3(31.05f,1.35f,37.77f);
 		parkarea.transform.rotation=Quaternion.Euler(0,205.3f,0);
 		transform.rotation=Quaternion.Euler(0,309.4f,0);
@@ -1026,7 +1026,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level28()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (25.72f, 1.333386f, 38.86f), Quaternion.Euler (0, 127.62f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (25.72f, 1.333386f, 38.86f), Quaternion.Euler (0, 127.62f, 0));
 		parkarea.transform.position=new Vector3(11.07f,1.35f,58.3f);
 		parkarea.transform.rotation=Quaternion.Euler(0,250f,0);
 		transform.rotation=Quaternion.Euler(0,127.62f,0);
@@ -1034,7 +1034,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level29()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (3.77f, 1.333386f, 59.4f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (3.77f, 1.333386f, 59.4f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(16.98f,1.35f,43.82f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1042,7 +1042,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level30()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (3.56f, 1.333386f, 60.51f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (3.56f, 1.333386f, 60.51f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(13.96f,1.35f,57.73f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1050,7 +1050,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level31()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (5.7f, 1.333386f, 58.75f), Quaternion.Euler (0, 134.94f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (5.7f, 1.333386f, 58.75f), Quaternion.Euler (0, 134.94f, 0));
 		parkarea.transform.position=new Vector3(24.29f,1.35f,33.67f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,134.94f,0);
@@ -1058,7 +1058,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level32()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (17.78f, 1.333386f, 38.69f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (17.78f, 1.333386f, 38.69f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(7.22f,1.35f,33.9f);
 		parkarea.transform.rotation=Quaternion.Euler(0,223.65f,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1066,7 +1066,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level33()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (13.18f, 1.333386f, 44.65f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (13.18f, 1.333386f, 44.65f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(28.13f,1.35f,43.66f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1074,7 +1074,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level34()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (31.97f, 1.333386f, 54.91f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (31.97f, 1.333386f, 54.91f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(4.07f,1.35f,51.36f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1084,7 +1084,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (2.58706f, 1.333386f, 37.18491f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level22car"), new Vector3 (2.58706f, 1.333386f, 37.18491f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(14.14f,1.35f,45.42f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1094,7 +1094,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (32.48442f, 1.333386f, 39.92547f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (32.48442f, 1.333386f, 39.92547f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(7.36f,1.35f,38.31f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1104,7 +1104,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (3.78f, 1.333386f, 36.87711f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level25car"), new Vector3 (3.78f, 1.333386f, 36.87711f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(27.61f,1.35f,56.37f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1114,7 +1114,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (7.46f, 1.333386f, 58.42f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level23car"), new Vector3 (7.46f, 1.333386f, 58.42f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(20.72f,1.35f,47.11f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1124,7 +1124,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (17.03f, 1.333386f, 59.85f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level21car"), new Vector3 (17.03f, 1.333386f, 59.85f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(11.44f,1.35f,39.36f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1132,7 +1132,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level40()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (3.91f, 1.333386f, 32.53f), Quaternion.Euler (0, 229.3601f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level14car"), new Vector3 (3.91f, 1.333386f, 32.53f), Quaternion.Euler (0, 229.3601f, 0));
 		parkarea.transform.position=new Vector3(24.42f,1.35f,52.12f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,229.3601f,0);
@@ -1140,7 +1140,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level41()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.89f, 1.333386f, 44.28f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.89f, 1.333386f, 44.28f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(15.3f,1.35f,59.72f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1148,7 +1148,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level42()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (28.8f, 1.333386f, 38.8f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (28.8f, 1.333386f, 38.8f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(28.85f,1.35f,52.11f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1156,7 +1156,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level43()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (0.9318161f, 1.333386f, 46.72609f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (0.9318161f, 1.333386f, 46.72609f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(26.29f,1.35f,29.07f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1164,7 +1164,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level44()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (15.79251f, 1.333386f, 43.74f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (15.79251f, 1.333386f, 43.74f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(21.76f,1.35f,43.78f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1174,7 +1174,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (17.12222f, 1.333386f, 44.10435f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (17.12222f, 1.333386f, 44.10435f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(2.74f,1.35f,53.1f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -1182,7 +1182,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level46()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (8.19f, 1.333386f, 43.43f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (8.19f, 1.333386f, 43.43f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(30.41f,1.35f,35.15f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -1190,7 +1190,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level47()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (1.29f, 1.333386f, 43.6f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (1.29f, 1.333386f, 43.6f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(25.34f,1.35f,40.29f);
 		parkarea.transform.rotation=Quaternion.Euler(0,44.46f,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1198,7 +1198,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level48()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (31.57f, 1.333386f, 45.08f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (31.57f, 1.333386f, 45.08f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(11.59f,1.35f,34.08f);
 		parkarea.transform.rotation=Quaternion.Euler(0,44.46f,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1208,7 +1208,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (22f, 1.333386f, 31.72f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (22f, 1.333386f, 31.72f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(16.9f,1.35f,50.8f);
 		parkarea.transform.rotation=Quaternion.Euler(0,135.37f,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1216,7 +1216,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level50()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (17.05f, 1.333386f, 43.99f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (17.05f, 1.333386f, 43.99f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(26.1f,1.35f,52.12f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1224,7 +1224,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level51()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (13.17f, 1.333386f, 47.0886f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (13.17f, 1.333386f, 47.0886f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(31.4f,1.35f,48.88f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1232,7 +1232,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level52()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (18.65f, 1.333386f, 40.55f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (18.65f, 1.333386f, 40.55f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(13.22f,1.35f,41.52f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1242,7 +1242,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (22.17f, 1.333386f, 36.71f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (22.17f, 1.333386f, 36.71f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(23.82f,1.35f,49.32f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1250,7 +1250,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level54()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (27.79f, 1.333386f, 43.7f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (27.79f, 1.333386f, 43.7f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(5.9f,1.35f,43.83f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1258,7 +1258,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level55()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.67f, 1.333386f, 44.54f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.67f, 1.333386f, 44.54f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(26.14f,1.35f,43.79f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1268,7 +1268,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (16.4f, 1.333386f, 51.76f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (16.4f, 1.333386f, 51.76f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(13.75f,1.35f,30.98f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1276,7 +1276,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level57()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (10.05f, 1.333386f, 37.54f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (10.05f, 1.333386f, 37.54f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(29.41f,1.35f,47.04f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1284,7 +1284,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level58()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.47f, 1.333386f, 48.85113f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.47f, 1.333386f, 48.85113f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(25.66f,1.35f,34.84f);
 		parkarea.transform.rotation=Quaternion.Euler(0,135,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1292,7 +1292,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level59()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (11.39f, 1.333386f, 50.7f), Quaternion.Euler (0, 325.8f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (11.39f, 1.333386f, 50.7f), Quaternion.Euler (0, 325.8f, 0));
 		parkarea.transform.position=new Vector3(13.04f,1.35f,34.97f);
 		parkarea.transform.rotation=Quaternion.Euler(0,204,0);
 		transform.rotation=Quaternion.Euler(0,325.8f,0);
@@ -1300,7 +1300,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level60()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.92419f, 1.333386f, 56.42358f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.92419f, 1.333386f, 56.42358f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(25.66f,1.35f,34.83f);
 		parkarea.transform.rotation=Quaternion.Euler(0,135,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1310,7 +1310,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (8.41f, 1.333386f, 38.75f), Quaternion.Euler (0, 139.98f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (8.41f, 1.333386f, 38.75f), Quaternion.Euler (0, 139.98f, 0));
 		parkarea.transform.position=new Vector3(21.77f,1.35f,43.79f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,139.98f,0);
@@ -1320,7 +1320,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (24.33f, 1.333386f, 52.25f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (24.33f, 1.333386f, 52.25f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(8.95f,1.35f,40.57f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1328,7 +1328,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level63()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (2.26f, 1.333386f, 58.4408f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (2.26f, 1.333386f, 58.4408f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(31.99f,1.35f,29.94f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1338,7 +1338,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.60597f, 1.333386f, 43.63217f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (16.60597f, 1.333386f, 43.63217f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(6.28f,1.35f,52.78f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,270,0);
@@ -1346,7 +1346,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level65()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (31.7f, 1.333386f, 57.55f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level44car"), new Vector3 (31.7f, 1.333386f, 57.55f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(2.13f,1.35f,30.01f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		transform.rotation=Quaternion.Euler(0,0,0);
@@ -1354,7 +1354,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level66()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.38f, 1.333386f, 39.74f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (16.38f, 1.333386f, 39.74f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(16.96f,1.35f,56.28f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,90,0);
@@ -1364,7 +1364,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (31.83f, 1.333386f, 43.51f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (31.83f, 1.333386f, 43.51f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(3.37f,1.35f,28.45f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1372,7 +1372,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level68()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (0.98f, 1.333386f, 52.23f), Quaternion.Euler (0, 338.58f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level43car"), new Vector3 (0.98f, 1.333386f, 52.23f), Quaternion.Euler (0, 338.58f, 0));
 		parkarea.transform.position=new Vector3(21.69f,1.35f,50.47f);
 		parkarea.transform.rotation=Quaternion.Euler(0,158,0);
 		transform.rotation=Quaternion.Euler(0,338.58f,0);
@@ -1382,7 +1382,7 @@ public class GameManager : MonoBehaviour {
 	{
 		StartCoroutine ("waitfordisplay");
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (33.43f, 1.333386f, 47.03f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level41car"), new Vector3 (33.43f, 1.333386f, 47.03f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(16.95f,1.35f,55.44f);
 		parkarea.transform.rotation=Quaternion.Euler(0,181.31f,0);
 		transform.rotation=Quaternion.Euler(0,180,0);
@@ -1393,7 +1393,7 @@ public class GameManager : MonoBehaviour {
 		StartCoroutine ("waitfordisplay");
 
 		// 90+180 evaluates to 270, which is the same yaw that this object uses below.
-		GameObject go = Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (29.95034f, 1.333386f, 58.74976f), Quaternion.Euler (0, 90+180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level42car"), new Vector3 (29.95034f, 1.333386f, 58.74976f), Quaternion.Euler (0, 90+180, 0));
 		parkarea.transform.position=new Vector3(6.05f,1.35f,57.55f);
 		// 0+180.31 evaluates to a yaw of 180.31 degrees.
 		parkarea.transform.rotation=Quaternion.Euler(0,0+180.31f,0);
@@ -1404,7 +1404,7 @@ public class GameManager : MonoBehaviour {
 	{
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (17.26f, 1.333386f, 58.88f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (17.26f, 1.333386f, 58.88f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(9.81f,1.35f,32.54f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		// From level 71 onward the vehicles are buses, and the bay is rescaled to 0.45 × 1 × 1.12
@@ -1422,7 +1422,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (12.3f, 1.333386f, 54.9f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (12.3f, 1.333386f, 54.9f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(32.09f,1.35f,56.06f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1435,7 +1435,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (3.54f, 1.333386f, 55.51f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (3.54f, 1.333386f, 55.51f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(19.37f,1.35f,49.39f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1448,7 +1448,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (17.87563f, 1.333386f, 56.28f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (17.87563f, 1.333386f, 56.28f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(31.37f,1.35f,55.13f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1461,7 +1461,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (30.92f, 1.333386f, 34.86f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (30.92f, 1.333386f, 34.86f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(2.51f,1.35f,51.73f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1471,7 +1471,7 @@ public class GameManager : MonoBehaviour {
 	public void level76()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (31.01f, 1.333386f, 51.52f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (31.01f, 1.333386f, 51.52f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(2.43f,1.35f,35.84f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1484,7 +1484,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (31.87441f, 1.333386f, 55.68648f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (31.87441f, 1.333386f, 55.68648f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(1.6f,1.35f,56.05f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1494,7 +1494,7 @@ public class GameManager : MonoBehaviour {
 	public void level78()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (17.8f, 1.333386f, 43.81f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (17.8f, 1.333386f, 43.81f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(5.5f,1.35f,55.38f);
 		parkarea.transform.rotation=Quaternion.Euler(0,225.1001f,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1503,7 +1503,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level79()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (28.88f, 1.333386f, 32.29f), Quaternion.Euler (0, 225.5f, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (28.88f, 1.333386f, 32.29f), Quaternion.Euler (0, 225.5f, 0));
 		parkarea.transform.position=new Vector3(16.94f,1.35f,59.36f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1512,7 +1512,7 @@ public class GameManager : MonoBehaviour {
 	}
 	public void level80()
 	{
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (16.09f, 1.333386f, 35.79f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (16.09f, 1.333386f, 35.79f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(5.55f,1.35f,55.45f);
 		parkarea.transform.rotation=Quaternion.Euler(0,225,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1527,7 +1527,7 @@ public class GameManager : MonoBehaviour {
 
 		// Levels 81–100 place the car at y 2.88 and the bay at y 2.51. These heights are above
 		// those used in earlier levels, and some positions use negative x.
-		GameObject go = Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (46.72f, 2.88f, 25.5f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (46.72f, 2.88f, 25.5f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(-7.99f,2.51f,63.55f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1540,7 +1540,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-24.7f, 2.88f, 46.1f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-24.7f, 2.88f, 46.1f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(6.54f,2.51f,59.75f);
 		// A yaw of -90 is equivalent to 270.
 		parkarea.transform.rotation=Quaternion.Euler(0,-90,0);
@@ -1554,7 +1554,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (7.9f, 2.88f, 50.8f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (7.9f, 2.88f, 50.8f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(48.35f,2.51f,39.09f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1564,7 +1564,7 @@ public class GameManager : MonoBehaviour {
 	public void level84()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-32.05898f, 2.88f, 32.80991f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-32.05898f, 2.88f, 32.80991f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(39.6f,2.51f,25.29f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1574,7 +1574,7 @@ public class GameManager : MonoBehaviour {
 	public void level85()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (31.27396f, 2.88f, 51.21f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (31.27396f, 2.88f, 51.21f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(21.76f,2.51f,32.2f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1584,7 +1584,7 @@ public class GameManager : MonoBehaviour {
 	public void level86()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-31.7228f, 2.88f, 36.14984f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-31.7228f, 2.88f, 36.14984f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(14.3f,2.51f,36.76f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1597,7 +1597,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (9.53f, 2.88f, 58.5f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (9.53f, 2.88f, 58.5f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(-33.88f,2.51f,24.65f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1610,7 +1610,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-28.92f, 2.88f, 52.5f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-28.92f, 2.88f, 52.5f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(42.9f,2.51f,33.97f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1623,7 +1623,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-33.7f, 2.88f, 48.1f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-33.7f, 2.88f, 48.1f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(49.1f,2.51f,28.7f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1633,7 +1633,7 @@ public class GameManager : MonoBehaviour {
 	public void level90()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-26.8f, 2.88f, 51.21f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-26.8f, 2.88f, 51.21f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(25.1f,2.51f,35.06f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1646,7 +1646,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (22.9f, 2.88f, 44.6f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (22.9f, 2.88f, 44.6f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(9.44f,2.51f,60.53f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1656,7 +1656,7 @@ public class GameManager : MonoBehaviour {
 	public void level92()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (-29.5f, 2.88f, 50.10645f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (-29.5f, 2.88f, 50.10645f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(22.7f,2.51f,45.4f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1669,7 +1669,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (50.18f, 2.88f, 24.6f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (50.18f, 2.88f, 24.6f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(-24.6f,2.51f,22.69f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1682,7 +1682,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-24.97568f, 2.88f, 23.78094f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-24.97568f, 2.88f, 23.78094f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(50.03f,2.51f,23.6f);
 		parkarea.transform.rotation=Quaternion.Euler(0,270,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1695,7 +1695,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (-34.4f, 2.88f, 41.9f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level71car"), new Vector3 (-34.4f, 2.88f, 41.9f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(45f,2.51f,59.93f);
 		parkarea.transform.rotation=Quaternion.Euler(0,180,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1705,7 +1705,7 @@ public class GameManager : MonoBehaviour {
 	public void level96()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (45.2f, 2.88f, 60f), Quaternion.Euler (0, 0, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (45.2f, 2.88f, 60f), Quaternion.Euler (0, 0, 0));
 		parkarea.transform.position=new Vector3(-33.84f,2.51f,47.58f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1714,7 +1714,7 @@ public class GameManager : MonoBehaviour {
 	public void level97()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (28.2f, 2.88f, 48.82f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level74car"), new Vector3 (28.2f, 2.88f, 48.82f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(-0.6f,2.51f,63.61f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1726,7 +1726,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (48.57005f, 2.88f, 24.1f), Quaternion.Euler (0, 90, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (48.57005f, 2.88f, 24.1f), Quaternion.Euler (0, 90, 0));
 		parkarea.transform.position=new Vector3(-26.08f,2.51f,26.02f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1739,7 +1739,7 @@ public class GameManager : MonoBehaviour {
 		reversetxt.text = "park bus in reverse";
 
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-25.89f, 2.88f, 26.1f), Quaternion.Euler (0, 270, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level72car"), new Vector3 (-25.89f, 2.88f, 26.1f), Quaternion.Euler (0, 270, 0));
 		parkarea.transform.position=new Vector3(49.17f,2.51f,25.26f);
 		parkarea.transform.rotation=Quaternion.Euler(0,0,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
@@ -1749,7 +1749,7 @@ public class GameManager : MonoBehaviour {
 	public void level100()
 	{
 
-		GameObject go = Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-24.96f, 2.88f, 37.27681f), Quaternion.Euler (0, 180, 0)) as GameObject;
+		Instantiate (Resources.Load ("playercar/level73car"), new Vector3 (-24.96f, 2.88f, 37.27681f), Quaternion.Euler (0, 180, 0));
 		parkarea.transform.position=new Vector3(42.75f,2.51f,62.52f);
 		parkarea.transform.rotation=Quaternion.Euler(0,90,0);
 		parkarea.transform.localScale=new Vector3(0.45f,1f,1.12f);
